@@ -4,6 +4,116 @@ namespace TALVILIN.talvilinDataSetTableAdapters {
     ///</summary>
     public partial class talvilinTableAdapter : global::System.ComponentModel.Component {
         
+        private global::System.Data.SQLite.SQLiteDataAdapter _adapter;
+        
+        private global::System.Data.SQLite.SQLiteConnection _connection;
+        
+        private global::System.Data.SQLite.SQLiteCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public talvilinTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::System.Data.SQLite.SQLiteDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::System.Data.SQLite.SQLiteConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected global::System.Data.SQLite.SQLiteCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        /// <summary>
+        ///The insert, delete and update commands, built from the data table's columns. The insert and
+        ///update parameters are @p1..@p42, one a column after id; delete and update find the row by its
+        ///original values: @Original_id, then @IsNull_pN and @Original_pN for each further column.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SQLite.SQLiteDataAdapter();
+            this._adapter.InsertCommand = new global::System.Data.SQLite.SQLiteCommand();
+            this._adapter.DeleteCommand = new global::System.Data.SQLite.SQLiteCommand();
+            this._adapter.UpdateCommand = new global::System.Data.SQLite.SQLiteCommand();
+            global::System.Data.SQLite.SQLiteCommand[] originalCommands = new global::System.Data.SQLite.SQLiteCommand[] {
+                        this._adapter.DeleteCommand,
+                        this._adapter.UpdateCommand};
+            global::System.Data.DataColumnCollection columns = new talvilinDataSet.talvilinDataTable().Columns;
+            global::System.Collections.Generic.List<string> names = new global::System.Collections.Generic.List<string>();
+            global::System.Collections.Generic.List<string> values = new global::System.Collections.Generic.List<string>();
+            global::System.Collections.Generic.List<string> sets = new global::System.Collections.Generic.List<string>();
+            string where = "([id] = @Original_id)";
+            foreach (global::System.Data.SQLite.SQLiteCommand command in originalCommands) {
+                command.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@Original_id", global::System.Data.DbType.Int64, "id", global::System.Data.DataRowVersion.Original));
+            }
+            for (int i = 1; i < columns.Count; i++) {
+                string sourceColumn = columns[i].ColumnName;
+                string column = "[" + sourceColumn + "]";
+                global::System.Data.DbType type = ((columns[i].DataType == typeof(long)) ? global::System.Data.DbType.Int64 : global::System.Data.DbType.String);
+                names.Add(column);
+                values.Add("@p" + i);
+                sets.Add(column + " = @p" + i);
+                where += " AND ((@IsNull_p" + i + " = 1 AND " + column + " IS NULL) OR (" + column + " = @Original_p" + i + "))";
+                this._adapter.InsertCommand.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@p" + i, type, sourceColumn));
+                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@p" + i, type, sourceColumn));
+                foreach (global::System.Data.SQLite.SQLiteCommand command in originalCommands) {
+                    command.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@IsNull_p" + i, global::System.Data.DbType.Int32, 0, global::System.Data.ParameterDirection.Input, 0, 0, sourceColumn, global::System.Data.DataRowVersion.Original, true, null));
+                    command.Parameters.Add(new global::System.Data.SQLite.SQLiteParameter("@Original_p" + i, type, sourceColumn, global::System.Data.DataRowVersion.Original));
+                }
+            }
+            // The insert reads back the id that the database gave the new row
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [talvilin] (" + string.Join(", ", names) + ") VALUES (" + string.Join(", ", values) + "); SELECT [id] FROM [talvilin] WHERE ([id] = last_insert_rowid())";
+            this._adapter.InsertCommand.UpdatedRowSource = global::System.Data.UpdateRowSource.FirstReturnedRecord;
+            this._adapter.DeleteCommand.CommandText = "DELETE FROM [talvilin] WHERE (" + where + ")";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [talvilin] SET " + string.Join(", ", sets) + " WHERE (" + where + ")";
+            foreach (global::System.Data.SQLite.SQLiteCommand command in new global::System.Data.SQLite.SQLiteCommand[] {
+                        this._adapter.InsertCommand,
+                        this._adapter.DeleteCommand,
+                        this._adapter.UpdateCommand}) {
+                command.Connection = this.Connection;
+                command.CommandType = global::System.Data.CommandType.Text;
+            }
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         private void InitConnection() {
