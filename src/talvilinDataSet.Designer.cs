@@ -51,12 +51,13 @@ namespace TALVILIN {
                 foreach (string columnName in columnNames) {
                     this.Columns.Add(columnName, ((this.Columns.Count < 2) ? typeof(long) : typeof(string)));
                 }
-                // New rows get a negative id until the database gives them theirs
+                // New rows get a negative id until the database gives them theirs; the id is the database's, not to be edited
                 global::System.Data.DataColumn columnid = this.Columns["id"];
                 columnid.AutoIncrement = true;
                 columnid.AutoIncrementSeed = -1;
                 columnid.AutoIncrementStep = -1;
                 columnid.AllowDBNull = false;
+                columnid.ReadOnly = true;
                 this.PrimaryKey = new global::System.Data.DataColumn[] {
                             columnid};
             }

@@ -110,6 +110,8 @@ namespace TALVILIN.Tests
                 main.Show();
                 DataGridView grid = (DataGridView)main.Controls["dgvTalvilin"];
                 Assert.Equal(new object[] { "99213", "99214" }, grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["code"].Value));
+                // The id is the database's: an edit of it would not be saved
+                Assert.True(grid.Columns["id"].ReadOnly);
 
                 grid.Rows[1].Cells["short_description"].Value = "Edited in the grid";
                 WindowAnswerer.Click(main, "butSave");
