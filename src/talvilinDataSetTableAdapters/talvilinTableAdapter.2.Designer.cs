@@ -8,7 +8,7 @@ namespace TALVILIN.talvilinDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]
-        public virtual int Insert(global::System.Nullable<long> internalid, string sectioncode, string code, string short_description, string medium_description, string own_rvu, string own_rvu_na, string nf_rvu, string nf_rvu_na, string f_rvu, string f_rvu_na, string @global, string arvu, string arvu_na, string time, string nf_pcrvu, string nf_pcrvu_na, string f_pcrvu, string f_pcrvu_na, string nf_tcrvu, string nf_tcrvu_na, string f_tcrvu, string f_tcrvu_na, string long_description, string markeup, string ms, string ic, string param1, string param4, string ad, string add_on_code, string m51exempt, string m63exempt, string codes_out_of_sequence, string dis_indicator, string ard_for_talvilin_2011, string ard_for_talvilin_2012, string al, string code1, string m53, string non_facility_rvu, string facility_rvu) {
+        public virtual int Insert(global::System.Nullable<long> internalid, string sectioncode, string code, string short_description, string medium_description, string own_rvu, string own_rvu_na, string nf_rvu, string nf_rvu_na, string f_rvu, string f_rvu_na, string @global, string arvu, string arvu_na, string time, string nf_pcrvu, string nf_pcrvu_na, string f_pcrvu, string f_pcrvu_na, string nf_tcrvu, string nf_tcrvu_na, string f_tcrvu, string f_tcrvu_na, string long_description, string markeup, string ms, string ic, string c2011_changes_based_on_cpt_2010, string c2012_changes_based_on_cpt_2011, string ad, string add_on_code, string m51exempt, string m63exempt, string codes_out_of_sequence, string dis_indicator, string ard_for_talvilin_2011, string ard_for_talvilin_2012, string al, string code1, string m53, string non_facility_rvu, string facility_rvu) {
             if ((internalid.HasValue == true)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((long)(internalid.Value));
             }
@@ -171,17 +171,17 @@ namespace TALVILIN.talvilinDataSetTableAdapters {
             else {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[26])).Value = ((string)(ic));
             }
-            if ((param1 == null)) {
+            if ((c2011_changes_based_on_cpt_2010 == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[27])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[27])).Value = ((string)(param1));
+                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[27])).Value = ((string)(c2011_changes_based_on_cpt_2010));
             }
-            if ((param4 == null)) {
+            if ((c2012_changes_based_on_cpt_2011 == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[28])).Value = global::System.DBNull.Value;
             }
             else {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[28])).Value = ((string)(param4));
+                ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[28])).Value = ((string)(c2012_changes_based_on_cpt_2011));
             }
             if ((ad == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.InsertCommand.Parameters[29])).Value = global::System.DBNull.Value;

@@ -195,7 +195,7 @@ namespace TALVILIN.talvilinDataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
-        public virtual int Delete(long Original_id, global::System.Nullable<long> Original_internalid, string Original_sectioncode, string Original_code, string Original_short_description, string Original_medium_description, string Original_own_rvu, string Original_own_rvu_na, string Original_nf_rvu, string Original_nf_rvu_na, string Original_f_rvu, string Original_f_rvu_na, string Original_global, string Original_arvu, string Original_arvu_na, string Original_time, string Original_nf_pcrvu, string Original_nf_pcrvu_na, string Original_f_pcrvu, string Original_f_pcrvu_na, string Original_nf_tcrvu, string Original_nf_tcrvu_na, string Original_f_tcrvu, string Original_f_tcrvu_na, string Original_long_description, string Original_markeup, string Original_ms, string Original_ic, string param2, string param5, string Original_ad, string Original_add_on_code, string Original_m51exempt, string Original_m63exempt, string Original_codes_out_of_sequence, string Original_dis_indicator, string Original_ard_for_talvilin_2011, string Original_ard_for_talvilin_2012, string Original_al, string Original_code1, string Original_m53, string Original_non_facility_rvu, string Original_facility_rvu) {
+        public virtual int Delete(long Original_id, global::System.Nullable<long> Original_internalid, string Original_sectioncode, string Original_code, string Original_short_description, string Original_medium_description, string Original_own_rvu, string Original_own_rvu_na, string Original_nf_rvu, string Original_nf_rvu_na, string Original_f_rvu, string Original_f_rvu_na, string Original_global, string Original_arvu, string Original_arvu_na, string Original_time, string Original_nf_pcrvu, string Original_nf_pcrvu_na, string Original_f_pcrvu, string Original_f_pcrvu_na, string Original_nf_tcrvu, string Original_nf_tcrvu_na, string Original_f_tcrvu, string Original_f_tcrvu_na, string Original_long_description, string Original_markeup, string Original_ms, string Original_ic, string Original_c2011_changes_based_on_cpt_2010, string Original_c2012_changes_based_on_cpt_2011, string Original_ad, string Original_add_on_code, string Original_m51exempt, string Original_m63exempt, string Original_codes_out_of_sequence, string Original_dis_indicator, string Original_ard_for_talvilin_2011, string Original_ard_for_talvilin_2012, string Original_al, string Original_code1, string Original_m53, string Original_non_facility_rvu, string Original_facility_rvu) {
             ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((long)(Original_id));
             if ((Original_internalid.HasValue == true)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
@@ -413,21 +413,21 @@ namespace TALVILIN.talvilinDataSetTableAdapters {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[53])).Value = ((object)(0));
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[54])).Value = ((string)(Original_ic));
             }
-            if ((param2 == null)) {
+            if ((Original_c2011_changes_based_on_cpt_2010 == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[55])).Value = ((object)(1));
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[56])).Value = global::System.DBNull.Value;
             }
             else {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[55])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[56])).Value = ((string)(param2));
+                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[56])).Value = ((string)(Original_c2011_changes_based_on_cpt_2010));
             }
-            if ((param5 == null)) {
+            if ((Original_c2012_changes_based_on_cpt_2011 == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[57])).Value = ((object)(1));
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[58])).Value = global::System.DBNull.Value;
             }
             else {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[57])).Value = ((object)(0));
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[58])).Value = ((string)(param5));
+                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[58])).Value = ((string)(Original_c2012_changes_based_on_cpt_2011));
             }
             if ((Original_ad == null)) {
                 ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[59])).Value = ((object)(1));
